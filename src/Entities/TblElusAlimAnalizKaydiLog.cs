@@ -1,0 +1,23 @@
+using Telvenor.Model.General;
+
+
+namespace Alpha.ElusAlim.Model.Entities
+{
+    /// <summary>
+    /// Inherits every member of TblElusAlimAnalizKaydi, including Aciklama and the unmapped
+    /// AnalizDegerleri list.
+    /// </summary>
+    [System.ComponentModel.DataAnnotations.Schema.Table("TblElusAlimAnalizKaydiLog")]
+    public class TblElusAlimAnalizKaydiLog : TblElusAlimAnalizKaydi
+    {
+        public long DepoHareketId { get; set; }
+        public string AnalyseSerial { get; set; }
+        public string AnalyseNumber { get; set; }
+        public long DepoId { get; set; }
+
+        /// <summary>
+        /// Holds the id of the analysis record this log row was taken from.
+        /// </summary>
+        public long OldId { get; set; }
+    }
+}
