@@ -73,15 +73,15 @@ namespace Alpha.ElusAlim.Model.Views
 
 
         /// <summary>
-        /// Not mapped. The string is built from OlusturmaTarih.
+        /// Not mapped. The string is built from EmirIlkGelisTarihi, and is null when that date is null.
         /// </summary>
         [NotMapped]
         public string EmirIlkGelisTarihSort
         {
             get
             {
-                // A zero-padded year-month-day string sorts in the same order as the dates.
-                return OlusturmaTarih.ToString("yyyy-MM-dd");
+                // A zero-padded year-month-day string of the first arrival sorts in the same order as the dates.
+                return EmirIlkGelisTarihi?.ToString("yyyy-MM-dd");
             }
         }
 
