@@ -12,10 +12,10 @@ namespace Alpha.ElusAlim.Model.Entities
         /// <summary>
         /// Ties the analysis to a single warehouse movement and its warehouse.
         /// </summary>
-        public long DepoHareketId { get; set; }
-        public string AnalyseSerial { get; set; }
-        public string AnalyseNumber { get; set; }
-        public long DepoId { get; set; }
+        public virtual long DepoHareketId { get; set; }
+        public virtual string AnalyseSerial { get; set; }
+        public virtual string AnalyseNumber { get; set; }
+        public virtual long DepoId { get; set; }
         public string? Aciklama { get; set; }
 
         /// <summary>

@@ -10,10 +10,10 @@ namespace Alpha.ElusAlim.Model.Entities
     [System.ComponentModel.DataAnnotations.Schema.Table("TblElusAlimAnalizKaydiLog")]
     public class TblElusAlimAnalizKaydiLog : TblElusAlimAnalizKaydi
     {
-        public long DepoHareketId { get; set; }
-        public string AnalyseSerial { get; set; }
-        public string AnalyseNumber { get; set; }
-        public long DepoId { get; set; }
+        public override long DepoHareketId { get; set; }
+        public override string AnalyseSerial { get; set; }
+        public override string AnalyseNumber { get; set; }
+        public override long DepoId { get; set; }
 
         /// <summary>
         /// Holds the id of the analysis record this log row was taken from.

@@ -22,6 +22,7 @@ namespace Alpha.ElusAlim.Model.Tests
             Assert.Equal(25m, new VwElusAlimUreticiSayisiVeMiktar { ToplamMiktar = 200, TakasiGercenklesenMiktar = 50 }.Oran);
             Assert.Equal(0m, new VwElusAlimUreticiSayisiVeMiktar { ToplamMiktar = null, TakasiGercenklesenMiktar = 50 }.Oran);
             Assert.Equal(0m, new VwElusAlimUreticiSayisiVeMiktar { ToplamMiktar = 0, TakasiGercenklesenMiktar = 50 }.Oran);
+            Assert.Equal(0m, new VwElusAlimUreticiSayisiVeMiktar { ToplamMiktar = 200, TakasiGercenklesenMiktar = null }.Oran);
         }
 
         [Fact]

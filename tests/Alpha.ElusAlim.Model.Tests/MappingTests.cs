@@ -99,5 +99,16 @@ namespace Alpha.ElusAlim.Model.Tests
             Assert.DoesNotContain("EmirIlkGelisTarihSort", emirColumns);
             Assert.DoesNotContain("OlusturmaTarihSort", emirColumns);
         }
+
+        [Fact]
+        public void ALogFilledThroughTheRecordTypeKeepsTheValues()
+        {
+            TblElusAlimAnalizKaydi kayit = Filled<TblElusAlimAnalizKaydi>(new TblElusAlimAnalizKaydiLog());
+            kayit.DepoId = 70;
+
+            var log = (TblElusAlimAnalizKaydiLog)kayit;
+            Assert.Equal(70, log.DepoId);
+            Assert.Equal("AnalyseSerial", log.AnalyseSerial);
+        }
     }
 }
