@@ -46,11 +46,10 @@ namespace Alpha.ElusAlim.Model.Views
         public decimal? Oran
         {
             get {
-                const int yuzBin = 100;
                 // Percentage of the total that was exchanged. For example, 50 of 200 gives 25.
                 // When ToplamMiktar is null or not above zero, the lifted comparison is false and
                 // the result is 0. A null TakasiGercenklesenMiktar counts as nothing exchanged.
-                return ToplamMiktar > 0 ? ((TakasiGercenklesenMiktar ?? 0) / ToplamMiktar) * yuzBin : 0; }
+                return ToplamMiktar > 0 ? ((TakasiGercenklesenMiktar ?? 0) / ToplamMiktar) * 100 : 0; }
         }
     }
 }
