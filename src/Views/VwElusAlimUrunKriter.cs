@@ -4,8 +4,7 @@ using Telvenor.Model.General;
 namespace Alpha.ElusAlim.Model.Views
 {
     /// <summary>
-    /// Mapped to VwElusAlimUrunKriter, although the file is named VwElusAlimKriter. There is one
-    /// row per criterion and stock pair.
+    /// Mapped to VwElusAlimUrunKriter. There is one row per criterion and stock pair.
     /// </summary>
     [Table("VwElusAlimUrunKriter")]
     public class VwElusAlimUrunKriter : ModelBase
